@@ -224,9 +224,13 @@ namespace Erp.Tests
             string before = _ds.GetXml();
             _proxy.OperationRetryCount = 2;
 
-            var fault = Assert.Throws<FaultException<BrironixFaultDetail>>(() => _proxy.OnChangePartNum("NOPE", _ds, out _));
+            using (var trace = new Tracing())
+            {
+                var fault = Assert.Throws<FaultException<BrironixFaultDetail>>(() => _proxy.OnChangePartNum("NOPE", _ds, out _));
 
-            Assert.Equal("Part NOPE is not found.", fault.Detail.Message);
+                Assert.Equal("Part NOPE is not found.", fault.Detail.Message);
+                Assert.Equal(1, trace.Calls("OnChangePartNum"));
+            }
             Assert.Equal(before, _ds.GetXml());
         }
 
@@ -238,7 +242,7 @@ namespace Erp.Tests
             {
                 Assert.ThrowsAny<CommunicationException>(() => proxy.GetWarehouses());
 
-                Assert.Equal(3, trace.Text.Split(new[] { "MoveRequestSvcContract.GetWarehouses" }, StringSplitOptions.None).Length - 1);
+                Assert.Equal(3, trace.Calls("GetWarehouses"));
             }
         }
 
@@ -271,6 +275,11 @@ namespace Erp.Tests
             }
 
             public string Text => _writer.ToString();
+
+            public int Calls(string operation)
+            {
+                return Text.Split(new[] { "MoveRequestSvcContract." + operation + " " }, StringSplitOptions.None).Length - 1;
+            }
 
             public void Dispose()
             {
