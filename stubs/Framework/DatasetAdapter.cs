@@ -29,7 +29,7 @@ namespace Ice
                     foreach (DataColumn column in sourceTable.Columns)
                     {
                         PropertyInfo property = row.GetType().GetProperty(column.ColumnName);
-                        if (property != null && property.CanWrite)
+                        if (property != null)
                         {
                             property.SetValue(row, dataRow.IsNull(column) ? null : dataRow[column]);
                         }
