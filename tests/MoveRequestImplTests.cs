@@ -70,6 +70,12 @@ namespace Erp.Tests
             Assert.Equal("A", rows[1]["RowMod"]);
             Assert.NotEqual(Guid.Empty, rows[1]["SysRowID"]);
             Assert.NotEqual(rows[0]["DummyKeyField"], rows[1]["DummyKeyField"]);
+
+            _ds.AcceptChanges();
+            rows[0].Delete();
+            NewRequest();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(DataRowState.Added, rows[0].RowState);
         }
 
         [Fact]
@@ -128,6 +134,10 @@ namespace Erp.Tests
             _proxy.OnChangeLot("R2602", _ds);
 
             Assert.Equal("February 2026 batch", Row["LotDesc"]);
+
+            _proxy.OnChangePartNum("BOLT-10", _ds, out _);
+            Assert.Equal("", Row["LotNumber"]);
+            Assert.Equal("", Row["LotDesc"]);
         }
 
         [Fact]
@@ -160,6 +170,12 @@ namespace Erp.Tests
             Assert.Equal("East Annex", Row["ToWhseDesc"]);
             Assert.Equal("Bay 1", Row["ToBinDesc"]);
             Assert.Equal("MAIN,EAST,QC", _proxy.GetWarehouses());
+
+            _proxy.OnChangeFromWhse("MAIN", _ds);
+            _proxy.OnChangeToWhse("QC", _ds);
+            Assert.Equal("A-01", Row["FromBin"]);
+            Assert.Equal("", Row["ToBin"]);
+            Assert.Equal("", Row["ToBinDesc"]);
         }
 
         [Fact]

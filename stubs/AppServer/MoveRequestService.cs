@@ -150,6 +150,11 @@ namespace AppServer
         {
             MoveRequestRow row = Current(ds);
             row.FromWhseDesc = Text(FindWarehouse(fromWhse), "Description");
+            if (row.FromWhse != fromWhse)
+            {
+                row.FromBin = string.Empty;
+                row.FromBinDesc = string.Empty;
+            }
             row.FromWhse = fromWhse;
         }
 
@@ -157,6 +162,11 @@ namespace AppServer
         {
             MoveRequestRow row = Current(ds);
             row.ToWhseDesc = Text(FindWarehouse(toWhse), "Description");
+            if (row.ToWhse != toWhse)
+            {
+                row.ToBin = string.Empty;
+                row.ToBinDesc = string.Empty;
+            }
             row.ToWhse = toWhse;
         }
 
@@ -217,6 +227,11 @@ namespace AppServer
 
         private static void SetPart(MoveRequestRow row, DataRow part)
         {
+            if (row.PartNum != Text(part, "PartNum"))
+            {
+                row.LotNumber = string.Empty;
+                row.LotDesc = string.Empty;
+            }
             row.PartNum = Text(part, "PartNum");
             row.PartDesc = Text(part, "Description");
             row.UOM = Text(part, "UOM");

@@ -21,7 +21,8 @@ namespace Ice
                 }
                 foreach (DataRow dataRow in sourceTable.Rows)
                 {
-                    if (skipExistingRows && table.DataRowExistsInTable(table, dataRow))
+                    // A row that the caller deleted holds no values to send.
+                    if (dataRow.RowState == DataRowState.Deleted || skipExistingRows && table.DataRowExistsInTable(table, dataRow))
                     {
                         continue;
                     }
