@@ -48,7 +48,8 @@ namespace Erp.Tests
             var copy = RoundTrip(row);
 
             AssertSameFields(row, copy);
-            Assert.Equal(0, copy.SpecifiedProperties[29 / 8] & (1 << (29 % 8)));
+            int lotDesc = (int)MoveRequestRow.MoveRequestRowColumnName.LotDesc;
+            Assert.Equal(0, copy.SpecifiedProperties[lotDesc / 8] & (1 << (lotDesc % 8)));
             Assert.Equal(DateTimeKind.Utc, copy.NeedByDate.Value.Kind);
             Assert.Null(RoundTrip(new MoveRequestRow()).NeedByDate);
         }
